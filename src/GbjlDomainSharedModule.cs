@@ -35,9 +35,8 @@ namespace Zalvotia.Ics.Gbjl
 
             Configure<AbpExceptionLocalizationOptions>(options =>
             {
-                // Error codes starting with this namespace are localized from GbjlResource, so it
-                // must match GbjlErrorCodes.Prefix exactly.
-                options.MapCodeNamespace("Ics.GBJL", typeof(GbjlResource));
+                // Error codes starting with this namespace are localized from GbjlResource.
+                options.MapCodeNamespace(GbjlErrorCodes.Prefix, typeof(GbjlResource));
             });
         }
     }
